@@ -109,6 +109,19 @@ namespace sbm
 
 
                 tableReport.Rows.Add(trHeader);
+
+                int sn = 0;
+                foreach (DataRow dr in dtSetReportDataSet.Tables[0].Rows)
+                {
+                    HtmlTableRow tr = new HtmlTableRow();
+                    foreach (object value in new object[] { ++sn, dr["OrganizationName"], dr["Address"], dr["SizeName"], dr["Requested"] })
+                    {
+                        HtmlTableCell td = new HtmlTableCell();
+                        td.Controls.Add(new LiteralControl(HttpUtility.HtmlEncode(Convert.ToString(value))));
+                        tr.Cells.Add(td);
+                    }
+                    tableReport.Rows.Add(tr);
+                }
                 
 
             }

@@ -1,4 +1,5 @@
 using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
 
 namespace sbm
 {
@@ -6,12 +7,30 @@ namespace sbm
     {
         protected HtmlTable tableReport;
 
-        protected HtmlInputHidden Hidden1;
+        protected HtmlInputHidden hdnMissionName;
 
-        protected HtmlInputHidden Hidden2;
+        protected HtmlInputHidden hdnCountry;
 
-        protected HtmlInputHidden Hidden3;
+        protected HtmlInputHidden hdnFlag;
 
-        protected HtmlInputHidden Hidden4;
+        protected HtmlInputHidden hdnIECCordinator;
+
+        protected HtmlInputHidden hdnDeputyIECCordinator;
+
+        protected TextBox tb_id;
+
+        protected TextBox tb_title;
+
+        protected TextBox tb_codenumber;
+
+        protected TextBox tb_startdate;
+
+        protected TextBox tb_enddate;
+
+        protected TextBox tb_complexity;
+
+        protected TextBox tb_prjsumarry;
+
+        protected TextBox tb_prjowner;
     }
 }
