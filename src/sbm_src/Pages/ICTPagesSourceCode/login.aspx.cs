@@ -6,11 +6,14 @@ namespace sbm
     {
         protected void btn_login_Click(object sender, EventArgs e)
         {
-            if (tb_missionNumber.Text.Trim() != "")
-                Session["missionNumber"] = tb_missionNumber.Text.Trim();
+            string missionNumber = tb_missionNumber.Text.Trim();
+            string ictCode = tb_ictCode.Text.Trim();
 
-            if (tb_ictCode.Text.Trim() != "")
-                Session["ictCode"] = tb_ictCode.Text.Trim();
+            if (missionNumber != "")
+                Session["missionNumber"] = missionNumber;
+
+            if (ictCode != "")
+                Session["ictCode"] = ictCode;
 
             Response.Redirect("reportiec.aspx");
         }
