@@ -74,7 +74,7 @@ namespace sbm
                 HtmlTableRow trHeader;
                 HtmlTableCell thSN;
                 HtmlTableCell thorgName,thaddress;
-                HtmlTableCell SizeName, Requested;
+                HtmlTableCell thSizeName, thRequested;
 
               
 
@@ -92,19 +92,19 @@ namespace sbm
                 thaddress = new HtmlTableCell();                
                 thaddress.Controls.Add(new LiteralControl("Address"));
 
-                SizeName = new HtmlTableCell();                
-                SizeName.Controls.Add(new LiteralControl("Size of IEC Matrials"));
+                thSizeName = new HtmlTableCell();                
+                thSizeName.Controls.Add(new LiteralControl("Size of IEC Matrials"));
 
-                Requested = new HtmlTableCell();
-                Requested.Controls.Add(new LiteralControl("Total Quantity Required"));
+                thRequested = new HtmlTableCell();
+                thRequested.Controls.Add(new LiteralControl("Total Quantity Required"));
 
                
 
                 trHeader.Cells.Add(thSN);                
                 trHeader.Cells.Add(thorgName);                
                 trHeader.Cells.Add(thaddress);
-                trHeader.Cells.Add(SizeName);
-                trHeader.Cells.Add(Requested);
+                trHeader.Cells.Add(thSizeName);
+                trHeader.Cells.Add(thRequested);
                
 
 
